@@ -1,0 +1,48 @@
+// Stand-in for the Unity engine and Boo.Lang, which are not on this machine: only what src/ uses.
+using System;
+
+namespace Boo.Lang.Runtime {
+}
+
+namespace UnityEngine {
+	public class MonoBehaviour {
+	}
+
+	public class GameObject {
+		public object[] components;
+
+		public GameObject(params object[] components) {
+			this.components = components;
+		}
+
+		public object GetComponent(Type type) {
+			return Array.Find(components, type.IsInstanceOfType);
+		}
+	}
+
+	public static class PlayerPrefs {
+		public static bool HasKey(string key) {
+			return Environment.GetEnvironmentVariable(key) != null;
+		}
+
+		public static int GetInt(string key) {
+			return int.Parse(Environment.GetEnvironmentVariable(key));
+		}
+	}
+
+	public static class Application {
+		public static void LoadLevel(int index) {
+			Console.WriteLine("Loading level " + index);
+		}
+
+		public static void Quit() {
+			Console.WriteLine("Quit");
+		}
+	}
+}
+
+namespace UnityEngine.UI {
+	public class Text {
+		public string text;
+	}
+}
