@@ -1,8 +1,5 @@
-// Stand-in for the Unity engine and Boo.Lang, which are not on this machine: only what src/ uses.
+// Stand-in for the Unity engine, which is not on this machine: only what src/ uses.
 using System;
-
-namespace Boo.Lang.Runtime {
-}
 
 namespace UnityEngine {
 	public class MonoBehaviour {
