@@ -5,7 +5,7 @@ using System;
 /// a field.
 /// </summary>
 [Serializable]
-public class ConsoleEntryFps : object {
+public class ConsoleEntryFps {
 	public string text;
 	
 	public string text2;
