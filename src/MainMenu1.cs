@@ -12,10 +12,10 @@ public class MainMenu1 : MonoBehaviour {
 		// as "Record: 0".
 		if (PlayerPrefs.HasKey("Score")) {
 			score = PlayerPrefs.GetInt("Score");
-			Text txt1 = (Text)txt.GetComponent(typeof(Text));
+			Text txt1 = txt.GetComponent<Text>();
 			txt1.text = "Record: " + score;
 		} else {
-			Text txt1 = (Text)txt.GetComponent(typeof(Text));
+			Text txt1 = txt.GetComponent<Text>();
 			txt1.text = "Record: " + score;
 		}
 	}

@@ -12,8 +12,8 @@ namespace UnityEngine {
 			this.components = components;
 		}
 
-		public object GetComponent(Type type) {
-			return Array.Find(components, type.IsInstanceOfType);
+		public T GetComponent<T>() {
+			return (T)Array.Find(components, component => component is T);
 		}
 	}
 
